@@ -1,0 +1,6 @@
+namespace Galdalin.POS.Interface
+{
+    public class ItemInfo
+    {
+    }
+}
